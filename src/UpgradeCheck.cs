@@ -1,0 +1,53 @@
+using System.Net;
+
+using RestSharp;
+using Newtonsoft.Json;
+
+namespace VATBridge123
+{
+    class UpgradeCheck
+    {
+        static string endpoint = "https://www.software-vendor.example/download";
+        static string checkfile = "/upgrade.json";
+
+        public bool UpgradeAvailable = false;
+        public bool UpgradeCritical;
+
+        public string Message = "";
+        public string DownloadURL = "https://www.software-vendor.example";
+                
+        public UpgradeCheck()
+        {
+            try
+            {
+                var client = new RestClient(endpoint);
+                var requestn = new RestRequest(checkfile, Method.GET);
+
+                // get response
+                IRestResponse response = client.Execute(requestn);
+
+                if (response.StatusCode == HttpStatusCode.OK)
+                {
+                    currentversion k = JsonConvert.DeserializeObject<currentversion>(response.Content);
+
+                    // Any version string that differs from the local one counts as an upgrade,
+                    // including an older one; a null version never does.
+                    UpgradeAvailable = (k.version != null && k.version != LocalData.ProgramVersion);
+
+                    UpgradeCritical = k.critical;
+                    Message = k.message;
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private class currentversion
+        {
+            public string version;
+            public bool critical;
+            public string message;
+        }
+    }
+}
