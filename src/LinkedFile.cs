@@ -40,7 +40,7 @@ namespace VATBridge123
             {
                 try
                 {
-                    using (var stream = File.Open(Filename, FileMode.Open, FileAccess.Read))
+                    using (var stream = File.Open(fname, FileMode.Open, FileAccess.Read))
                     {
                         using (var reader = ExcelReaderFactory.CreateReader(stream))
                         {
@@ -61,7 +61,7 @@ namespace VATBridge123
                 try
                 {
                     var tbl = new DataTable();
-                    using (TextReader tr = new StreamReader(Filename))
+                    using (TextReader tr = new StreamReader(fname))
                     using (var csvReader = new CsvReader(tr, false))
                         tbl.Load(csvReader);
                     tbl.TableName = "CSV";
@@ -187,7 +187,7 @@ namespace VATBridge123
             for (int i = 0; i <= val.Count - 9; i++)   // NB -9 not -9+n because we check the next value down, below which must also be there
             {
                 if (val[i] != 0 || val[i + 1] != 0)
-                    if (val[i + 2] == val[i] + val[i + 1]) // 2 = 0+1
+                    if (val[i + 2] == Math.Round(val[i] + val[i + 1], 2)) // 2 = 0+1
                         if (Math.Abs(val[i + 4]) == Math.Abs(Math.Round(val[i + 2] - val[i + 3], 2)))  // 4 = 2-3
                             if (val[i + 5] != 0 || val[i + 6] != 0)                           //5+6 can = 0
                                 if (val[i + 7] <= val[i + 5])                           //7 <= 5

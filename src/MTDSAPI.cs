@@ -10,7 +10,7 @@ namespace VATBridge123
 
         #region endpoint
 
-        private static string endpoint = "https://api.creditservice.example/vatbridge123";
+        private static string endpoint = Properties.Settings.Default.MTDSAPIEndpoint;
         /// <summary>
         /// One shared client serves every request, all relative to this base address.
         /// </summary>

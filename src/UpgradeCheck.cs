@@ -7,7 +7,7 @@ namespace VATBridge123
 {
     class UpgradeCheck
     {
-        static string endpoint = "https://www.software-vendor.example/download";
+        static string endpoint = Properties.Settings.Default.UpgradeEndpoint;
         static string checkfile = "/upgrade.json";
 
         public bool UpgradeAvailable = false;

@@ -118,9 +118,9 @@ namespace VATBridge123
         {
             // VAT boxes are cut down to whole pence, for example 12.349 becomes 12.34. GetBoxValue
             // has already rounded to two places, so 12.349 first becomes 12.35 and stays 12.35.
-            Box[1] = (Math.Floor(GetBoxValue(1) *100)/100).ToString();
-            Box[2] = (Math.Floor(GetBoxValue(2) * 100) / 100).ToString();
-            Box[4] = (Math.Floor(GetBoxValue(4) * 100) / 100).ToString();
+            Box[1] = (Math.Floor((decimal)GetBoxValue(1) * 100) / 100).ToString();
+            Box[2] = (Math.Floor((decimal)GetBoxValue(2) * 100) / 100).ToString();
+            Box[4] = (Math.Floor((decimal)GetBoxValue(4) * 100) / 100).ToString();
 
             // This must run after boxes 1, 2 and 4 are truncated so that boxes 3 and 5 are built
             // from the truncated values.

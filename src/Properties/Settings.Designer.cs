@@ -12,5 +12,68 @@ namespace VATBridge123.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.creditservice.example/vatbridge123")]
+        public string MTDSAPIEndpoint {
+            get {
+                return ((string)(this["MTDSAPIEndpoint"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.software-vendor.example/download")]
+        public string UpgradeEndpoint {
+            get {
+                return ((string)(this["UpgradeEndpoint"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("LIVE")]
+        public string HMRCEnvironment {
+            get {
+                return ((string)(this["HMRCEnvironment"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://test-api.service.hmrc.gov.uk")]
+        public string HMRCTestURL {
+            get {
+                return ((string)(this["HMRCTestURL"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.service.hmrc.gov.uk")]
+        public string HMRCLiveURL {
+            get {
+                return ((string)(this["HMRCLiveURL"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("HMRC_CLIENT_ID_PLACEHOLDER")]
+        public string HMRCClientID {
+            get {
+                return ((string)(this["HMRCClientID"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("HMRC_CLIENT_SECRET_PLACEHOLDER")]
+        public string HMRCClientSecret {
+            get {
+                return ((string)(this["HMRCClientSecret"]));
+            }
+        }
     }
 }
