@@ -53,9 +53,9 @@ namespace VATBridge123
                 toolStripProgressBar.Value = 0;
                 return;
             }
-            // Worked example: 512 of 1024 gives 50.
+            // Worked example: 512 of 1024 gives 50; a load reporting more than its maximum shows 100.
             int progress = (int)(100 * e.CurrentProgress / e.MaximumProgress);
-            toolStripProgressBar.Value = progress;
+            toolStripProgressBar.Value = Math.Min(progress, 100);
         }
     }
 }

@@ -246,6 +246,7 @@ namespace VATBridge123
         {
             var row = GetRowNumber(cell);                                                                   // row no of cellname
             var col = GetColumnNumber(cell);                                                                // col no of cellname
+            if (row < 1 || col < 1) return false;                                                           // a real cell address?
             if (!LinkedFile.DS.Tables.Contains(sheetname)) return false;                                    // Sheet exists?
             if (row > LinkedFile.DS.Tables[sheetname].Rows.Count) return false;                             // cell in range rows
             if (col > LinkedFile.DS.Tables[sheetname].Columns.Count) return false;                          // cell in range cols
@@ -516,7 +517,8 @@ namespace VATBridge123
 #pragma warning disable 0168
             catch (Exception e)
             {
-                //There's not a lot we can do in this circumstance, but we're not going to break out of the program because of it!
+                //The user is told, but we're not going to break out of the program because of it!
+                MessageBox.Show("Save Error: " + e.Message, "VatBridge123", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

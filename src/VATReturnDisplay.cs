@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Windows.Forms;
 
 namespace VATBridge123
@@ -32,15 +33,15 @@ namespace VATBridge123
                 filetemplate = filetemplate.Replace("[draft]", "");
             }
 
-            filetemplate = filetemplate.Replace("[companyname]", CurrentOrganisation.OrganisationName);
-            filetemplate = filetemplate.Replace("[address1]", CurrentOrganisation.Address1);
-            filetemplate = filetemplate.Replace("[address2]", CurrentOrganisation.Address2);
-            filetemplate = filetemplate.Replace("[address3]", CurrentOrganisation.Address3);
-            filetemplate = filetemplate.Replace("[address4]", CurrentOrganisation.Address4);
-            filetemplate = filetemplate.Replace("[postcode]", CurrentOrganisation.Postcode);
-            filetemplate = filetemplate.Replace("[vrn]", CurrentOrganisation.VATNumber);
-            filetemplate = filetemplate.Replace("[startdate]", VRETURN.StartDate);
-            filetemplate = filetemplate.Replace("[enddate]", VRETURN.EndDate);
+            filetemplate = filetemplate.Replace("[companyname]", WebUtility.HtmlEncode(CurrentOrganisation.OrganisationName));
+            filetemplate = filetemplate.Replace("[address1]", WebUtility.HtmlEncode(CurrentOrganisation.Address1));
+            filetemplate = filetemplate.Replace("[address2]", WebUtility.HtmlEncode(CurrentOrganisation.Address2));
+            filetemplate = filetemplate.Replace("[address3]", WebUtility.HtmlEncode(CurrentOrganisation.Address3));
+            filetemplate = filetemplate.Replace("[address4]", WebUtility.HtmlEncode(CurrentOrganisation.Address4));
+            filetemplate = filetemplate.Replace("[postcode]", WebUtility.HtmlEncode(CurrentOrganisation.Postcode));
+            filetemplate = filetemplate.Replace("[vrn]", WebUtility.HtmlEncode(CurrentOrganisation.VATNumber));
+            filetemplate = filetemplate.Replace("[startdate]", WebUtility.HtmlEncode(VRETURN.StartDate));
+            filetemplate = filetemplate.Replace("[enddate]", WebUtility.HtmlEncode(VRETURN.EndDate));
 
             // The pound sign goes in as an HTML entity. Boxes 1 to 5 show pence, for example 30
             // shows as 30.00.
@@ -66,7 +67,7 @@ namespace VATBridge123
                 filetemplate = filetemplate.Replace("[submissiondate]", VRETURN.SubmisisonDate.ToString("dd/MM/yyyy HH:mm:ss"));
             }
 
-            filetemplate = filetemplate.Replace("[receiptid]", VRETURN.ReceiptID);
+            filetemplate = filetemplate.Replace("[receiptid]", WebUtility.HtmlEncode(VRETURN.ReceiptID));
 
             return filetemplate;
         }

@@ -75,7 +75,7 @@ namespace VATBridge123
         {
             if (LinkedFile.Status == LinkedFile.LoadStatus.OK)
             {
-                DataCellFinder d = new DataCellFinder(box, sheet.Text, cell.Text);
+                using (DataCellFinder d = new DataCellFinder(box, sheet.Text, cell.Text))
                 if (d.ShowDialog() == DialogResult.OK)
                 {
                     sheet.Text = d.SelectedSheet;

@@ -30,6 +30,18 @@ namespace VATBridge123.Tests
         }
 
         [Fact]
+        public void TheDialogsProgressBarTakesALoadReportingMoreThanItsMaximum()
+        {
+            using (var dialog = new HMRCGrantAuthorityDialog())
+            {
+                typeof(HMRCGrantAuthorityDialog).GetMethod("WebBrowser_ProgressChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(dialog, new object[] { null, new WebBrowserProgressChangedEventArgs(2048, 1024) });
+                var bar = (ToolStripProgressBar)typeof(HMRCGrantAuthorityDialog).GetField("toolStripProgressBar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                Assert.Equal(100, bar.Value);
+            }
+        }
+
+        [Fact]
         public void ObligationsAreListedAsRowsUnderAHeader()
         {
             Stand.Authorise();
