@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
 
-using RestSharp;
-using RestSharp.Serialization.Json;
-using System.Security.Policy;
-
 namespace VATBridge123
 {
     /// <summary>

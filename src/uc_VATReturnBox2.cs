@@ -1,11 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.Win32;
-using System.Net.Mail;
-using System.Management;
-using RestSharp;
-using Newtonsoft.Json;
-using EasyEncryption;
 
 namespace VATBridge123
 {
