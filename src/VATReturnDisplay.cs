@@ -58,13 +58,13 @@ namespace VATBridge123
             filetemplate = filetemplate.Replace("[box9]", "&#163;" + VRETURN.GetBoxValue(9).ToString("F0"));
 
             // MinValue means no submission was found, so the date is left blank.
-            if (VRETURN.SubmisisonDate == DateTime.MinValue)
+            if (VRETURN.SubmissionDate == DateTime.MinValue)
             {
                 filetemplate = filetemplate.Replace("[submissiondate]", "");
             }
             else
             {
-                filetemplate = filetemplate.Replace("[submissiondate]", VRETURN.SubmisisonDate.ToString("dd/MM/yyyy HH:mm:ss"));
+                filetemplate = filetemplate.Replace("[submissiondate]", VRETURN.SubmissionDate.ToString("dd/MM/yyyy HH:mm:ss"));
             }
 
             filetemplate = filetemplate.Replace("[receiptid]", WebUtility.HtmlEncode(VRETURN.ReceiptID));

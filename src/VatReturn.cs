@@ -34,7 +34,7 @@ namespace VATBridge123
         public string StartDate;
         public string EndDate;
         public string ReceiptID;
-        public DateTime SubmisisonDate;
+        public DateTime SubmissionDate;
 
         public PaymentStatus PayState;
 
@@ -188,14 +188,14 @@ namespace VATBridge123
 
         public void FindSubmission()
         {
-            // Matches on both vrn and periodKey; with no match, ReceiptID and SubmisisonDate keep
+            // Matches on both vrn and periodKey; with no match, ReceiptID and SubmissionDate keep
             // their earlier values.
             Submission s = LocalData.Store.Submissions.FirstOrDefault(x => x.vrn == vrn && x.periodkey == periodKey);
 
             if (s != null)
             {
                 ReceiptID = s.receiptID;
-                SubmisisonDate = s.submissionDate;
+                SubmissionDate = s.submissionDate;
             }
         }
     }

@@ -69,7 +69,7 @@ namespace VATBridge123.Tests
             var getHtml = typeof(VATReturnDisplay).GetMethod("GetHTML", BindingFlags.NonPublic | BindingFlags.Static);
             string html = (string)getHtml.Invoke(null, new object[] { vatReturn, false });
             Assert.Contains("RECEIPT-123", html);
-            Assert.Contains(vatReturn.SubmisisonDate.ToString("dd/MM/yyyy HH:mm:ss"), html);
+            Assert.Contains(vatReturn.SubmissionDate.ToString("dd/MM/yyyy HH:mm:ss"), html);
             Assert.Contains("&#163;10.10", html);
             Assert.Contains("&#163;1330.43", html);
             Assert.Contains("&#163;8000<", html);
