@@ -21,21 +21,21 @@ namespace VATBridge123
             try
             {
                 var client = new RestClient(endpoint);
-                var requestn = new RestRequest(checkfile, Method.GET);
+                var request = new RestRequest(checkfile, Method.GET);
 
                 // get response
-                IRestResponse response = client.Execute(requestn);
+                IRestResponse response = client.Execute(request);
 
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
-                    currentversion k = JsonConvert.DeserializeObject<currentversion>(response.Content);
+                    currentversion served = JsonConvert.DeserializeObject<currentversion>(response.Content);
 
                     // Any version string that differs from the local one counts as an upgrade,
                     // including an older one; a null version never does.
-                    UpgradeAvailable = (k.version != null && k.version != LocalData.ProgramVersion);
+                    UpgradeAvailable = (served.version != null && served.version != LocalData.ProgramVersion);
 
-                    UpgradeCritical = k.critical;
-                    Message = k.message;
+                    UpgradeCritical = served.critical;
+                    Message = served.message;
                 }
             }
             catch
