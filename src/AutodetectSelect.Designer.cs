@@ -8,7 +8,7 @@ namespace VATBridge123
         private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label agentAuthorisedLabel;
+        private System.Windows.Forms.Label pleaseSelectLabel;
         private System.Windows.Forms.ComboBox vatReturnCombo;
         private System.Windows.Forms.Button Ok;
 
@@ -34,7 +34,7 @@ namespace VATBridge123
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.agentAuthorisedLabel = new System.Windows.Forms.Label();
+            this.pleaseSelectLabel = new System.Windows.Forms.Label();
             this.vatReturnCombo = new System.Windows.Forms.ComboBox();
             this.Ok = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -49,15 +49,15 @@ namespace VATBridge123
             this.label1.TabIndex = 22;
             this.label1.Text = "Mulitple VAT Returns Auto Detected";
             // 
-            // agentAuthorisedLabel
+            // pleaseSelectLabel
             // 
-            this.agentAuthorisedLabel.AutoSize = true;
-            this.agentAuthorisedLabel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.agentAuthorisedLabel.Location = new System.Drawing.Point(8, 40);
-            this.agentAuthorisedLabel.Name = "agentAuthorisedLabel";
-            this.agentAuthorisedLabel.Size = new System.Drawing.Size(82, 17);
-            this.agentAuthorisedLabel.TabIndex = 45;
-            this.agentAuthorisedLabel.Text = "Please select";
+            this.pleaseSelectLabel.AutoSize = true;
+            this.pleaseSelectLabel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pleaseSelectLabel.Location = new System.Drawing.Point(8, 40);
+            this.pleaseSelectLabel.Name = "pleaseSelectLabel";
+            this.pleaseSelectLabel.Size = new System.Drawing.Size(82, 17);
+            this.pleaseSelectLabel.TabIndex = 45;
+            this.pleaseSelectLabel.Text = "Please select";
             // 
             // vatReturnCombo
             // 
@@ -90,7 +90,7 @@ namespace VATBridge123
             this.ControlBox = false;
             this.Controls.Add(this.Ok);
             this.Controls.Add(this.vatReturnCombo);
-            this.Controls.Add(this.agentAuthorisedLabel);
+            this.Controls.Add(this.pleaseSelectLabel);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "AutodetectSelect";
