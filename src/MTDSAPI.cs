@@ -96,7 +96,7 @@ namespace VATBridge123
             request.AddParameter("period", periodkey);
             // The version is URL-encoded here before RestSharp adds the parameter.
             request.AddParameter("appVersion", WebUtility.UrlEncode(LocalData.Store.ProgramVersion));
-            var res = client.Execute(request);
+            client.Execute(request);
         }
 
         #endregion 
